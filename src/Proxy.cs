@@ -15,10 +15,10 @@ namespace Mirelia.Infrastructure.Shell
 			InitializeComponent();
 			// Closes on its first activation; this window only exists so startup gets a current
 			// Application.
-			Activated += Proxy_Loaded;
+			Activated += Proxy_Activated;
 		}
 
-		private void Proxy_Loaded(object sender, EventArgs e)
+		private void Proxy_Activated(object sender, EventArgs e)
 		{
 			Close();
 		}
